@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace Peldetra.Geography.FrmTool
+{
+    public class baseMainForm : Form
+    {
+    }
+}
