@@ -37,9 +37,9 @@ namespace Peldetra.Geography.SysFunctional
             // The product is zero when either point coincides with the vertex.
             if (denominator == 0) return 0;
             double cosAngle = molecules / denominator;
-            // If rounding pushes the ratio slightly past 1 or -1, this returns 0 instead of
-            // letting Acos produce NaN, even for a near-straight 180-degree angle.
-            if (Math.Abs(cosAngle) > 1) return 0;
+            // If rounding pushes the ratio slightly past 1 or -1, it counts as 1 or -1, so Acos
+            // gives 0 or 180 instead of NaN.
+            cosAngle = Math.Max(-1, Math.Min(1, cosAngle));
             double angle = Math.Acos(cosAngle);
             // Dividing by the radians in one degree (pi/180) converts to degrees, so the result
             // lies from 0 to 180, e.g. perpendicular arms give 90.
