@@ -45,10 +45,12 @@ namespace Peldetra.Geography.FrmTool
             double.TryParse(txtLatitude_Start.Text.Trim(), out p1_lat);
             double.TryParse(txtLatitude_End.Text.Trim(), out p2_lat);
 
-            double distance = CalAngleOrDistance.GetDistance(p1_lng, p2_lng, p1_lat, p2_lat);
+            // A degree of latitude is 60 nautical miles and a degree of longitude is that times the
+            // cosine of the mean latitude, so the offsets in degrees are scaled to nautical miles.
+            double cosLat = Math.Cos((p1_lat + p2_lat) / 2 * Math.PI / 180);
+            double distance = CalAngleOrDistance.GetDistance(p1_lng * cosLat, p2_lng * cosLat, p1_lat, p2_lat) * 60;
 
-            // GetDistance's result goes into the nautical-mile box as is; kilometres are nautical
-            // miles × 1.852, e.g. 10 nm gives 18.520 km.
+            // Kilometres are nautical miles × 1.852, e.g. 10 nm gives 18.520 km.
             this.txtDistance_Km.Text = (distance* 1.852).ToString("0.000");
             this.txtDistance_Mile.Text = distance.ToString("0.000");
         }

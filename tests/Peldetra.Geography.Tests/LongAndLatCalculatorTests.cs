@@ -51,16 +51,19 @@ namespace Peldetra.Geography.Tests
             Assert.DoesNotContain("</", help);
         }
 
-        [Fact]
-        public void DistanceFillsTheKmAndNauticalMileBoxes()
+        [Theory]
+        [InlineData("121", "30", "121", "31", "111.120", "60.000")]
+        [InlineData("10", "60", "11", "60", "55.560", "30.000")]
+        public void DistanceFillsTheKmAndNauticalMileBoxes(string startLng, string startLat, string endLng,
+            string endLat, string km, string mile)
         {
-            Type("txtLongitude_Start", "0");
-            Type("txtLatitude_Start", "0");
-            Type("txtLongitude_End", "3");
-            Type("txtLatitude_End", "4");
+            Type("txtLongitude_Start", startLng);
+            Type("txtLatitude_Start", startLat);
+            Type("txtLongitude_End", endLng);
+            Type("txtLatitude_End", endLat);
             Click("Btn_Distance");
-            Assert.Equal("9.260", Find("txtDistance_Km").Text);
-            Assert.Equal("5.000", Find("txtDistance_Mile").Text);
+            Assert.Equal(km, Find("txtDistance_Km").Text);
+            Assert.Equal(mile, Find("txtDistance_Mile").Text);
         }
 
         [Fact]
@@ -68,10 +71,10 @@ namespace Peldetra.Geography.Tests
         {
             Type("txtLongitude_Start", "abc");
             Type("txtLatitude_Start", " ");
-            Type("txtLongitude_End", "3");
-            Type("txtLatitude_End", "4");
+            Type("txtLongitude_End", "0");
+            Type("txtLatitude_End", "1");
             Click("Btn_Distance");
-            Assert.Equal("5.000", Find("txtDistance_Mile").Text);
+            Assert.Equal("60.000", Find("txtDistance_Mile").Text);
         }
 
         [Theory]
