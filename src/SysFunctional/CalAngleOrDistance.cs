@@ -32,11 +32,11 @@ namespace Peldetra.Geography.SysFunctional
         /// <returns>夹角角度</returns>
         public static double GetAngle(double x1, double x2, double x3, double y1, double y2, double y3)
         {
-            double molecules = GetMolecules(x1, x2, x3, y1, y2, y3);              //分子
+            double numerator = GetNumerator(x1, x2, x3, y1, y2, y3);              //分子
             double denominator = GetDenominator(x1, x2, x3, y1, y2, y3);           //分母
             // The product is zero when either point coincides with the vertex.
             if (denominator == 0) return 0;
-            double cosAngle = molecules / denominator;
+            double cosAngle = numerator / denominator;
             // If rounding pushes the ratio slightly past 1 or -1, it counts as 1 or -1, so Acos
             // gives 0 or 180 instead of NaN.
             cosAngle = Math.Max(-1, Math.Min(1, cosAngle));
@@ -47,7 +47,7 @@ namespace Peldetra.Geography.SysFunctional
         }
 
 
-        private static double GetMolecules(double x1, double x2, double x3, double y1, double y2, double y3)
+        private static double GetNumerator(double x1, double x2, double x3, double y1, double y2, double y3)
         {
             // This is the dot product of the two arms from the vertex.
             return (x1 - x2) * (x3 - x2) + (y1 - y2) * (y3 - y2);
