@@ -43,7 +43,7 @@ namespace Peldetra.Geography.SysFunctional
             double angle = Math.Acos(cosAngle);
             // Dividing by the radians in one degree (pi/180) converts to degrees, so the result
             // lies from 0 to 180, e.g. perpendicular arms give 90.
-            return angle / 0.017453292519943295;
+            return angle / (Math.PI / 180);
         }
 
 
